@@ -71,7 +71,7 @@ namespace Siiremasse
             this.buttonRefList = new System.Windows.Forms.Button();
             this.textBoxSearchList = new System.Windows.Forms.TextBox();
             this.labelSearchList = new System.Windows.Forms.Label();
-            this.tabPageUsed = new System.Windows.Forms.TabPage();
+            this.tabPageYahoo = new System.Windows.Forms.TabPage();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.radioButtonAll = new System.Windows.Forms.RadioButton();
             this.radioButtonUsed = new System.Windows.Forms.RadioButton();
@@ -79,7 +79,7 @@ namespace Siiremasse
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.TabControl.SuspendLayout();
             this.tabPage1.SuspendLayout();
-            this.tabPageUsed.SuspendLayout();
+            this.tabPageYahoo.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -452,7 +452,7 @@ namespace Siiremasse
             // TabControl
             // 
             this.TabControl.Controls.Add(this.tabPage1);
-            this.TabControl.Controls.Add(this.tabPageUsed);
+            this.TabControl.Controls.Add(this.tabPageYahoo);
             this.TabControl.Location = new System.Drawing.Point(12, 12);
             this.TabControl.Name = "TabControl";
             this.TabControl.SelectedIndex = 0;
@@ -534,16 +534,16 @@ namespace Siiremasse
             this.labelSearchList.TabIndex = 38;
             this.labelSearchList.Text = "検索リスト";
             // 
-            // tabPageUsed
+            // tabPageYahoo
             // 
-            this.tabPageUsed.Controls.Add(this.groupBox1);
-            this.tabPageUsed.Location = new System.Drawing.Point(4, 21);
-            this.tabPageUsed.Name = "tabPageUsed";
-            this.tabPageUsed.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPageUsed.Size = new System.Drawing.Size(660, 428);
-            this.tabPageUsed.TabIndex = 1;
-            this.tabPageUsed.Text = "Yahoo設定";
-            this.tabPageUsed.UseVisualStyleBackColor = true;
+            this.tabPageYahoo.Controls.Add(this.groupBox1);
+            this.tabPageYahoo.Location = new System.Drawing.Point(4, 21);
+            this.tabPageYahoo.Name = "tabPageYahoo";
+            this.tabPageYahoo.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageYahoo.Size = new System.Drawing.Size(660, 428);
+            this.tabPageYahoo.TabIndex = 1;
+            this.tabPageYahoo.Text = "Yahoo設定";
+            this.tabPageYahoo.UseVisualStyleBackColor = true;
             // 
             // groupBox1
             // 
@@ -608,7 +608,7 @@ namespace Siiremasse
             this.TabControl.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();
-            this.tabPageUsed.ResumeLayout(false);
+            this.tabPageYahoo.ResumeLayout(false);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.ResumeLayout(false);
@@ -657,7 +657,7 @@ namespace Siiremasse
         private System.Windows.Forms.CheckBox checkBoxWatches;
         private System.Windows.Forms.TabControl TabControl;
         private System.Windows.Forms.TabPage tabPage1;
-        private System.Windows.Forms.TabPage tabPageUsed;
+        private System.Windows.Forms.TabPage tabPageYahoo;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.RadioButton radioButtonAll;
         private System.Windows.Forms.RadioButton radioButtonUsed;
